@@ -1,12 +1,13 @@
 namespace QuaviVel.Konfigurator
 {
-    using QuaviVel.Konfigurator.Server;
+    using QuaviVel.Klient.Server;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.IO;
     using System.Resources;
     using System.Xml.Serialization;
+    using Server = QuaviVel.Klient.Server;
 
     public class Nastaveni
     {
@@ -108,7 +109,7 @@ namespace QuaviVel.Konfigurator
             
             this.seznamAdresatu = new List<AdresatSeznam>();
             
-            proxy = new QuaviVel.Konfigurator.Server.Server();
+            proxy = new QuaviVel.Klient.Server.Server();
         }
 
         private static string DefaultCestaSouboruNastaveni()

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
-using NastaveniAplikace = QuaviVel.Konfigurator.Nastaveni.NastaveniAplikace;
+using static QuaviVel.Konfigurator.Nastaveni;
 
 namespace QuaviVel.Klient
 {
@@ -57,7 +57,7 @@ namespace QuaviVel.Klient
 
                 // All three logs share the date prefix and differ only by suffix, and JeLog relies
                 // on that prefix.
-                return NastaveniAplikace.LogSlozkaLogu + "\\" + Datum + ".log";
+                return Path.Combine(NastaveniAplikace.LogSlozkaLogu, Datum + ".log");
             }
         }
 
@@ -69,7 +69,7 @@ namespace QuaviVel.Klient
             get
             {
 
-                return NastaveniAplikace.LogSlozkaLogu + "\\" + Datum + "_Control.log";
+                return Path.Combine(NastaveniAplikace.LogSlozkaLogu, Datum + "_Control.log");
             }
         }
 
@@ -80,7 +80,7 @@ namespace QuaviVel.Klient
         {
             get
             {
-                return NastaveniAplikace.LogSlozkaLogu + "\\" + Datum + "_ErrorLog.log";
+                return Path.Combine(NastaveniAplikace.LogSlozkaLogu, Datum + "_ErrorLog.log");
             }
         }
 

@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using QuaviVel.Konfigurator;
-using NastaveniAplikace = QuaviVel.Konfigurator.Nastaveni.NastaveniAplikace;
+using static QuaviVel.Konfigurator.Nastaveni;
 
 namespace QuaviVel.Klient
 {
@@ -43,25 +43,7 @@ namespace QuaviVel.Klient
 
                 if(odeslat || stahnout )
                 {
-                    Proxy klient;
-                    if (NastaveniAplikace.NastavitProxy)
-                    {
-                        klient = new Proxy(NastaveniAplikace.UzivatelskeJmeno,
-                                                        NastaveniAplikace.Heslo,
-                                                        NastaveniAplikace.AdresaServeru,
-                                                        NastaveniAplikace.ProxyUzivatelskeJmeno,
-                                                        NastaveniAplikace.ProxyHeslo,
-                                                        NastaveniAplikace.ProxyPort,
-                                                        NastaveniAplikace.ProxyServer,
-                                                        NastaveniAplikace.IdUzivatele);
-                    }
-                    else
-                    {
-                        klient = new Proxy(NastaveniAplikace.UzivatelskeJmeno,
-                                                         NastaveniAplikace.Heslo,
-                                                         NastaveniAplikace.AdresaServeru,
-                                                         NastaveniAplikace.IdUzivatele);
-                    }
+                    Proxy klient = VytvorKlienta();
 
                     if (odeslat)
                     {
@@ -89,7 +71,7 @@ namespace QuaviVel.Klient
             }
         }
 #endif
-        if (NastaveniAplikace.Jazyk == (int)JazykyAplikace.Slovencina)
+        if (NastaveniAplikace.Jazyk == (int)JazykVyber.SK)
         {
             Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.CreateSpecificCulture("sk-SK");
         }
@@ -97,6 +79,31 @@ namespace QuaviVel.Klient
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
         Application.Run(new HlavniOkno());
+    }
+
+    /// <summary>
+    /// Vytvoří klienta web služby dle nastavení aplikace.
+    /// </summary>
+    internal static Proxy VytvorKlienta()
+    {
+        if (NastaveniAplikace.NastavitProxy)
+        {
+            return new Proxy(NastaveniAplikace.UzivatelskeJmeno,
+                                            NastaveniAplikace.Heslo,
+                                            NastaveniAplikace.AdresaServeru,
+                                            NastaveniAplikace.ProxyUzivatelskeJmeno,
+                                            NastaveniAplikace.ProxyHeslo,
+                                            NastaveniAplikace.ProxyPort,
+                                            NastaveniAplikace.ProxyServer,
+                                            NastaveniAplikace.IdUzivatele);
+        }
+        else
+        {
+            return new Proxy(NastaveniAplikace.UzivatelskeJmeno,
+                                             NastaveniAplikace.Heslo,
+                                             NastaveniAplikace.AdresaServeru,
+                                             NastaveniAplikace.IdUzivatele);
+        }
     }
   }
 }

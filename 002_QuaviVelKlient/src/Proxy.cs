@@ -5,7 +5,7 @@ using System.Linq;
 using System.Net;
 using System.IO;
 using System.Diagnostics;
-using QuaviVel.Konfigurator.Nastaveni;
+using static QuaviVel.Konfigurator.Nastaveni;
 using QuaviVel.Utils;
 using System.Windows.Forms;
 
@@ -252,7 +252,7 @@ namespace QuaviVel.Klient
 
             Server.Soubor s = new Server.Soubor();
 
-            string targetUser = plnaCestaSouboru.Split('\\')[plnaCestaSouboru.Split('\\').Length - 2];
+            string targetUser = Path.GetFileName(Path.GetDirectoryName(plnaCestaSouboru));
 
             s.Data = File.ReadAllBytes(plnaCestaSouboru);
 
@@ -361,15 +361,15 @@ namespace QuaviVel.Klient
 
             JmenoSouboru = s.Jmeno;
 
-            string plneJmeno = adresarKam + "\\" +
-                (vytvaretPodslozku == true ? prenos.IdOdesilatel + "\\" : "") +
-                (vytvaretSlozkuKoncovky == true ? Path.GetExtension(s.Jmeno).Remove(0, 1).ToUpper() + "\\" : "") +      //Odstraní tečku u ".PDF".
+            string plneJmeno = adresarKam + Path.DirectorySeparatorChar +
+                (vytvaretPodslozku == true ? prenos.IdOdesilatel + Path.DirectorySeparatorChar : "") +
+                (vytvaretSlozkuKoncovky == true ? Path.GetExtension(s.Jmeno).Remove(0, 1).ToUpper() + Path.DirectorySeparatorChar : "") +      //Odstraní tečku u ".PDF".
                 prenos.Soubor.Jmeno;
 
-            string korenCile = Path.GetFullPath(adresarKam + "\\");
-            if (!korenCile.EndsWith("\\"))
+            string korenCile = Path.GetFullPath(adresarKam + Path.DirectorySeparatorChar);
+            if (!korenCile.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                korenCile += "\\";
+                korenCile += Path.DirectorySeparatorChar;
             }
             if (!Path.GetFullPath(plneJmeno).StartsWith(korenCile, StringComparison.OrdinalIgnoreCase))
             {
@@ -392,7 +392,7 @@ namespace QuaviVel.Klient
                 string newPlneJmeno;
                 while (true)// Dokud je to potřeba, hledá další index.
                 {
-                    newPlneJmeno = pathDir + "\\" + Path.GetFileNameWithoutExtension(plneJmeno) + "(" + pocitadlo + ")" + Path.GetExtension(plneJmeno);
+                    newPlneJmeno = Path.Combine(pathDir, Path.GetFileNameWithoutExtension(plneJmeno) + "(" + pocitadlo + ")" + Path.GetExtension(plneJmeno));
                     
                     if (!File.Exists(newPlneJmeno))
                     {
@@ -562,9 +562,9 @@ namespace QuaviVel.Klient
                 {
                     string novaPlnaCestaSouboru;
                     if(pouzitPodslozky) 
-                        novaPlnaCestaSouboru = string.Format("{0}\\{1:yyyy}\\{1:MM}\\{1:dd}\\{2}", slozkaArchivu, DateTime.Now, Path.GetFileName(plnaCestaSouboru));
+                        novaPlnaCestaSouboru = string.Format("{0}{3}{1:yyyy}{3}{1:MM}{3}{1:dd}{3}{2}", slozkaArchivu, DateTime.Now, Path.GetFileName(plnaCestaSouboru), Path.DirectorySeparatorChar);
                     else
-                        novaPlnaCestaSouboru = slozkaArchivu + "\\" + Targetuser + "\\" + Path.GetFileName(plnaCestaSouboru);
+                        novaPlnaCestaSouboru = Path.Combine(slozkaArchivu, Targetuser, Path.GetFileName(plnaCestaSouboru));
 
                         if (!Directory.Exists(Path.GetDirectoryName(novaPlnaCestaSouboru)))
                             Directory.CreateDirectory(Path.GetDirectoryName(novaPlnaCestaSouboru));
@@ -580,11 +580,12 @@ namespace QuaviVel.Klient
                             }
                             else
                             {
-                                novaPlnaCestaSouboru = string.Format("{0}\\{1}_{2:00}{3}",
+                                novaPlnaCestaSouboru = string.Format("{0}{4}{1}_{2:00}{3}",
                                     Path.GetDirectoryName(novaPlnaCestaSouboru),
                                     Path.GetFileNameWithoutExtension(novaPlnaCestaSouboru),
                                     temp,
-                                    Path.GetExtension(novaPlnaCestaSouboru));
+                                    Path.GetExtension(novaPlnaCestaSouboru),
+                                    Path.DirectorySeparatorChar);
                             }
                         }
                         if (temp >= 100)
@@ -614,10 +615,10 @@ namespace QuaviVel.Klient
                 s = proxy.VratNovouVerzi();
                 foreach (Server.SouborAktualizace soubor in s)
                 {
-                    File.WriteAllBytes(Application.StartupPath + "\\"
-                        + Path.GetFileName(soubor.PlnyNazev), soubor.DataSouboru);
+                    File.WriteAllBytes(Path.Combine(Application.StartupPath,
+                        Path.GetFileName(soubor.PlnyNazev)), soubor.DataSouboru);
                 }
-                return Application.StartupPath + "\\" + Path.GetFileName(s[0].PlnyNazev);
+                return Path.Combine(Application.StartupPath, Path.GetFileName(s[0].PlnyNazev));
             }
             catch (Exception e)
             {

@@ -1,4 +1,4 @@
-namespace QuaviVel.Klient.Properties {
+namespace QuaviVel.Konfigurator.Properties {
     
     
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -96,10 +96,10 @@ namespace QuaviVel.Klient.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string ProxyPort {
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int ProxyPort {
             get {
-                return ((string)(this["ProxyPort"]));
+                return ((int)(this["ProxyPort"]));
             }
         }
         
@@ -181,6 +181,15 @@ namespace QuaviVel.Klient.Properties {
         public bool PrijemPouzitPrioritu {
             get {
                 return ((bool)(this["PrijemPouzitPrioritu"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool PrijemUkladatSouboryDlePripony {
+            get {
+                return ((bool)(this["PrijemUkladatSouboryDlePripony"]));
             }
         }
         
@@ -312,10 +321,10 @@ namespace QuaviVel.Klient.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string LogMazatPoDnech {
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public short LogMazatPoDnech {
             get {
-                return ((string)(this["LogMazatPoDnech"]));
+                return ((short)(this["LogMazatPoDnech"]));
             }
         }
         
@@ -349,10 +358,19 @@ namespace QuaviVel.Klient.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Cestina")]
-        public string Jazyk {
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int Jazyk {
             get {
-                return ((string)(this["Jazyk"]));
+                return ((int)(this["Jazyk"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ZobrazitNotifikaci {
+            get {
+                return ((bool)(this["ZobrazitNotifikaci"]));
             }
         }
     }

@@ -12,6 +12,11 @@ namespace QuaviVel.Testy
     /// </summary>
     internal static class Pomocnik
     {
+        /// <summary>
+        /// Adresa stand-inu web služby, který spouští .ci/run (viz README).
+        /// </summary>
+        public const string AdresaServeru = "http://127.0.0.1:8097/Server.asmx";
+
         public static string NovaSlozka(params string[] podslozky)
         {
             string slozka = Path.Combine(Path.GetTempPath(), "quavivel-" + Guid.NewGuid().ToString("N"));
@@ -36,6 +41,42 @@ namespace QuaviVel.Testy
             string soubor = Path.Combine(slozka, "nastaveni.xml");
             File.WriteAllText(soubor, xml.Append("</Nastaveni>").ToString());
             return soubor;
+        }
+
+        /// <summary>
+        /// Složka uživatele stand-inu (up, down, arch, log) s nastaveni.xml, které na ni ukazuje; dvojice přidají nebo přepíší prvky.
+        /// </summary>
+        public static string Uzivatel(string login, string heslo, string id, params string[] dvojice)
+        {
+            string slozka = NovaSlozka("up", "down", "arch", "log");
+            // Dvojice stojí první: XmlSerializer bere z opakovaného prvku ten první.
+            Nastaveni(slozka, dvojice.Concat(new[]
+            {
+                "AdresaServeru", AdresaServeru, "UzivatelskeJmeno", login, "Heslo", heslo, "IdUzivatele", id,
+                "OdeslaniSlozkaOdeslani", Path.Combine(slozka, "up"), "PrijemSlozkaPrijem", Path.Combine(slozka, "down"),
+                "OdeslaniSlozkaArchivace", Path.Combine(slozka, "arch"), "LogSlozkaLogu", Path.Combine(slozka, "log"),
+                "LogVytvaretDebugLog", "true", "LogVytvaretLogProvozu", "true"
+            }).ToArray());
+            return slozka;
+        }
+
+        /// <summary>
+        /// Dnešní log uživatele: ".log" provoz, "_Control.log" připojení, "_ErrorLog.log" chyby.
+        /// </summary>
+        public static string CestaLogu(string slozka, string konec)
+        {
+            return Path.Combine(slozka, "log", DateTime.Now.ToString("yyyyMMdd") + konec);
+        }
+
+        /// <summary>
+        /// Zapíše soubor (i se složkami) a vrátí jeho cestu.
+        /// </summary>
+        public static string Soubor(string slozka, string relativniCesta, byte[] data)
+        {
+            string cesta = Path.Combine(slozka, relativniCesta);
+            Directory.CreateDirectory(Path.GetDirectoryName(cesta));
+            File.WriteAllBytes(cesta, data);
+            return cesta;
         }
 
         /// <summary>

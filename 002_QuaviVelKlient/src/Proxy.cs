@@ -472,7 +472,7 @@ namespace QuaviVel.Klient
                 {
                     ProcessStartInfo info = new ProcessStartInfo();
                     info.WorkingDirectory = Application.StartupPath;
-                    info.FileName = "Klient_QuaviVel_Updater.exe";
+                    info.FileName = Path.Combine(Application.StartupPath, "Klient_QuaviVel_Updater.exe");
                     Process.Start(info);
                     System.Environment.Exit(1);
                 }
@@ -529,7 +529,7 @@ namespace QuaviVel.Klient
                     {
                         if (PuvodniPrenos[i] != null)
                         {
-                            if (Path.GetExtension(PuvodniPrenos[i].Soubor.Jmeno) == priorityKStazeni[j].ToUpper())
+                            if (string.Equals(Path.GetExtension(PuvodniPrenos[i].Soubor.Jmeno).TrimStart('.'), priorityKStazeni[j], StringComparison.OrdinalIgnoreCase))
                             {
                                 serazene.Add(PuvodniPrenos[i]);
                                 PuvodniPrenos[i] = null;
@@ -582,7 +582,7 @@ namespace QuaviVel.Klient
                             {
                                 novaPlnaCestaSouboru = string.Format("{0}{4}{1}_{2:00}{3}",
                                     Path.GetDirectoryName(novaPlnaCestaSouboru),
-                                    Path.GetFileNameWithoutExtension(novaPlnaCestaSouboru),
+                                    Path.GetFileNameWithoutExtension(plnaCestaSouboru),
                                     temp,
                                     Path.GetExtension(novaPlnaCestaSouboru),
                                     Path.DirectorySeparatorChar);
@@ -631,7 +631,7 @@ namespace QuaviVel.Klient
         {
             ProcessStartInfo info = new ProcessStartInfo();
             info.WorkingDirectory = Path.GetDirectoryName(cesta);
-            info.FileName = Path.GetFileName(cesta);
+            info.FileName = cesta;
             Process.Start(info);
 
         }

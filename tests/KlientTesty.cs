@@ -5,7 +5,7 @@ namespace QuaviVel.Testy
     using QuaviVel.Utils;
     using Xunit;
 
-    public class KlientTesty
+    public class KlientTesty : CeskyTest
     {
         [Fact]
         public void Crc32DavaKontrolniHodnotu()

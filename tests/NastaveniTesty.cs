@@ -6,7 +6,7 @@ namespace QuaviVel.Testy
     using QuaviVel.Konfigurator;
     using Xunit;
 
-    public class NastaveniTesty
+    public class NastaveniTesty : CeskyTest
     {
         [Fact]
         public void ChybejiciVychoziSouborSeVytvoriSVychozimiHodnotami()

@@ -1,11 +1,28 @@
 namespace QuaviVel.Testy
 {
     using System;
+    using System.Collections.Generic;
     using System.Diagnostics;
+    using System.Globalization;
     using System.IO;
     using System.Linq;
+    using System.Reflection;
     using System.Text;
+    using System.Threading;
+    using System.Windows.Forms;
     using QuaviVel.Klient;
+
+    /// <summary>
+    /// Každý test začíná v češtině, výchozím jazyce programů, ať je jazyk stroje jakýkoli.
+    /// </summary>
+    public abstract class CeskyTest
+    {
+        protected CeskyTest()
+        {
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("cs-CZ");
+            Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("cs-CZ");
+        }
+    }
 
     /// <summary>
     /// Společné kroky testů: dočasné složky, soubor s nastavením a spuštění klienta jako uživatel.
@@ -77,6 +94,29 @@ namespace QuaviVel.Testy
             Directory.CreateDirectory(Path.GetDirectoryName(cesta));
             File.WriteAllBytes(cesta, data);
             return cesta;
+        }
+
+        /// <summary>
+        /// Provede akci a vrátí texty všech MessageBoxů, které ukázala; každý hned zavře (MessageBox pod Mono).
+        /// </summary>
+        public static List<string> Zpravy(Action akce)
+        {
+            List<string> zpravy = new List<string>();
+            using (System.Windows.Forms.Timer casovac = new System.Windows.Forms.Timer())
+            {
+                casovac.Interval = 100;
+                casovac.Tick += (s, e) =>
+                {
+                    foreach (Form okno in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        zpravy.Add((string)okno.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno));
+                        okno.Close();
+                    }
+                };
+                casovac.Start();
+                akce();
+            }
+            return zpravy;
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace QuaviVel.Testy
     /// <summary>
     /// Úlohy klienta proti stand-inu web služby (spouští jej .ci/run).
     /// </summary>
-    public class ServerTesty
+    public class ServerTesty : CeskyTest
     {
         private static readonly Random nahoda = new Random();
 

@@ -473,6 +473,7 @@ namespace QuaviVel.Konfigurator
             // 
             resources.ApplyResources(this.txtIntervalPrijmout, "txtIntervalPrijmout");
             this.txtIntervalPrijmout.Name = "txtIntervalPrijmout";
+            this.txtIntervalPrijmout.Validating += new System.ComponentModel.CancelEventHandler(this.txtIntevalOdeslAPrijem_Validating);
             // 
             // pictureBox12
             // 
@@ -501,6 +502,7 @@ namespace QuaviVel.Konfigurator
             // 
             resources.ApplyResources(this.txtIntervalOdeslat, "txtIntervalOdeslat");
             this.txtIntervalOdeslat.Name = "txtIntervalOdeslat";
+            this.txtIntervalOdeslat.Validating += new System.ComponentModel.CancelEventHandler(this.txtIntevalOdeslAPrijem_Validating);
             // 
             // label7
             // 
@@ -766,6 +768,7 @@ namespace QuaviVel.Konfigurator
             this.lvwPrijemPripony.Name = "lvwPrijemPripony";
             this.lvwPrijemPripony.UseCompatibleStateImageBehavior = false;
             this.lvwPrijemPripony.View = System.Windows.Forms.View.Details;
+            this.lvwPrijemPripony.ItemSelectionChanged += new System.Windows.Forms.ListViewItemSelectionChangedEventHandler(this.lvwPrijemPripony_ItemSelectionChanged);
             // 
             // columnHeader1
             // 
@@ -852,6 +855,7 @@ namespace QuaviVel.Konfigurator
             resources.ApplyResources(this.txtEmailInterval, "txtEmailInterval");
             this.txtEmailInterval.Name = "txtEmailInterval";
             this.txtEmailInterval.ReadOnly = true;
+            this.txtEmailInterval.Validating += new System.ComponentModel.CancelEventHandler(this.txtEmailInterval_Validating);
             // 
             // txtEmailAdresa
             // 
@@ -929,6 +933,7 @@ namespace QuaviVel.Konfigurator
             resources.ApplyResources(this.txtLogPocetDnu, "txtLogPocetDnu");
             this.txtLogPocetDnu.Name = "txtLogPocetDnu";
             this.txtLogPocetDnu.ReadOnly = true;
+            this.txtLogPocetDnu.Validating += new System.ComponentModel.CancelEventHandler(this.txtLogPocetDnu_Validating);
             // 
             // btnLogVyberSlozku
             // 

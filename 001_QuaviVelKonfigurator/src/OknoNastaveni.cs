@@ -949,12 +949,13 @@ namespace QuaviVel.Konfigurator
         private void txtIntevalOdeslAPrijem_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             TextBox tmp = (TextBox)sender;
-            // One trailing 's' or 'S' is removed before parsing, e.g. "15s" becomes "15". Zero is
-            // accepted; negatives and non-numbers are not.
-            if (tmp.Text.Length > 0 && Char.ToLower(tmp.Text[tmp.Text.Length - 1]) == 's')
-                tmp.Text = tmp.Text.Substring(0, tmp.Text.Length - 1);
+            // One trailing 's' or 'S' (seconds) is left out of the parsing, e.g. "15s" is checked as
+            // "15" and stays "15s". Zero is accepted; negatives and non-numbers are not.
+            string cislo = tmp.Text;
+            if (cislo.Length > 0 && Char.ToLower(cislo[cislo.Length - 1]) == 's')
+                cislo = cislo.Substring(0, cislo.Length - 1);
             int hodnota;
-            if (!int.TryParse(tmp.Text, out hodnota) || hodnota < 0)
+            if (!int.TryParse(cislo, out hodnota) || hodnota < 0)
             {
                 // Cancelling keeps focus in the box until the value is valid. For a UI culture
                 // other than the three named, no message appears, but focus is still held.

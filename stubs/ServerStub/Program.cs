@@ -59,7 +59,7 @@ public class Server
 
     private static FaultException Chyba(string text)
     {
-        return new FaultException(new FaultReason(text), new FaultCode("Client"), null);
+        return new FaultException<string>(text, new FaultReason(text), new FaultCode("Client"), null);
     }
 
     private static Prenos PrenosPrijemce(int id, string prijemce)

@@ -16,20 +16,13 @@ namespace QuaviVel.Testy
         [Fact]
         public void OdeslaniNaZavrenyPortNechaSouborAZapiseChybu()
         {
-            string slozka = Pomocnik.NovaSlozka("up/42", "log");
-            string soubor = Path.Combine(slozka, "up", "42", "a.txt");
-            File.WriteAllText(soubor, "ahoj");
-            string nastaveni = Pomocnik.Nastaveni(slozka,
-                "AdresaServeru", "http://127.0.0.1:1/Server.asmx",
-                "OdeslaniSlozkaOdeslani", Path.Combine(slozka, "up"),
-                "LogVytvaretDebugLog", "true",
-                "LogSlozkaLogu", Path.Combine(slozka, "log"));
+            string slozka = Pomocnik.Uzivatel("anna", "heslo-a", "A1", "AdresaServeru", "http://127.0.0.1:1/Server.asmx");
+            string soubor = Pomocnik.Soubor(slozka, "up/42/a.txt", Encoding.ASCII.GetBytes("ahoj"));
 
-            Pomocnik.Klient("-c", nastaveni, "-s");
+            Pomocnik.Klient("-c", Path.Combine(slozka, "nastaveni.xml"), "-s");
 
             Assert.True(File.Exists(soubor));
-            string[] logy = Directory.GetFiles(Path.Combine(slozka, "log"), "*_ErrorLog.log");
-            Assert.Contains("WebException", File.ReadAllText(Assert.Single(logy)));
+            Assert.Contains("WebException", File.ReadAllText(Pomocnik.CestaLogu(slozka, "_ErrorLog.log")));
         }
     }
 }

@@ -38,19 +38,11 @@ namespace QuaviVel.Testy
             return Pomocnik.Zpravy(() => metoda.Invoke(okno, new[] { odesilatel, e ?? EventArgs.Empty }));
         }
 
-        private static Server Server(string login, string heslo, string id)
-        {
-            Server server = new Server();
-            server.Url = Pomocnik.AdresaServeru;
-            server.AuthHeaderValue = new AuthHeader { Login = login, Heslo = heslo, UserId = id };
-            return server;
-        }
-
         [Fact]
         public void StartUkazeNastaveniAServerovaNastaveni()
         {
             string emil = Pomocnik.Uzivatel("emil", "heslo-e", "E5", "IntervalOdchoziStr", "15s", "IntervalPrichoziStr", "2", "PrijemPripony", "PDF;XML;");
-            Server("emil", "heslo-e", "E5").UlozNastaveni(new ServerNastaveni { PosliMail = true, DobaPoslani = 6, MailZakaznika = "emil@example.org" });
+            Pomocnik.Server("emil", "heslo-e", "E5").UlozNastaveni(new ServerNastaveni { PosliMail = true, DobaPoslani = 6, MailZakaznika = "emil@example.org" });
 
             using (OknoNastaveni okno = Otevri(emil))
             {
@@ -85,7 +77,7 @@ namespace QuaviVel.Testy
             Assert.True(okno.IsDisposed);
             Nastaveni.NacistNastaveni(Path.Combine(dana, "nastaveni.xml"));
             Assert.Equal(9, Nastaveni.NastaveniAplikace.LogMazatPoDnech);
-            ServerNastaveni naServeru = Server("dana", "heslo-d", "D4").VratNastaveni();
+            ServerNastaveni naServeru = Pomocnik.Server("dana", "heslo-d", "D4").VratNastaveni();
             Assert.True(naServeru.PosliMail);
             Assert.Equal(3, naServeru.DobaPoslani);
             Assert.Equal("dana@example.org", naServeru.MailZakaznika);
@@ -113,7 +105,7 @@ namespace QuaviVel.Testy
         [Fact]
         public void OveritPripojeniNactePosta_ChybneHesloOdmitne()
         {
-            Server("emil", "heslo-e", "E5").UlozNastaveni(new ServerNastaveni { DobaPoslani = 4, MailZakaznika = "overeni@example.org" });
+            Pomocnik.Server("emil", "heslo-e", "E5").UlozNastaveni(new ServerNastaveni { DobaPoslani = 4, MailZakaznika = "overeni@example.org" });
             // Bez hesla v nastavení se při otevření nic neověřuje.
             using (OknoNastaveni okno = Otevri(Pomocnik.Uzivatel("emil", "", "E5")))
             {

@@ -78,6 +78,17 @@ namespace QuaviVel.Testy
         }
 
         /// <summary>
+        /// Vygenerovaný proxy web služby, přihlášený ke stand-inu jako daný uživatel.
+        /// </summary>
+        public static QuaviVel.Klient.Server.Server Server(string login, string heslo, string id)
+        {
+            QuaviVel.Klient.Server.Server server = new QuaviVel.Klient.Server.Server();
+            server.Url = AdresaServeru;
+            server.AuthHeaderValue = new QuaviVel.Klient.Server.AuthHeader { Login = login, Heslo = heslo, UserId = id };
+            return server;
+        }
+
+        /// <summary>
         /// Dnešní log uživatele: ".log" provoz, "_Control.log" připojení, "_ErrorLog.log" chyby.
         /// </summary>
         public static string CestaLogu(string slozka, string konec)

@@ -74,9 +74,7 @@ namespace QuaviVel.Testy
         public void PrijemOdmitneChybneCrcAJmenoMimoSlozku()
         {
             string cyril = Pomocnik.Uzivatel("cyril", "heslo-c", "C3");
-            Server server = new Server();
-            server.Url = Pomocnik.AdresaServeru;
-            server.AuthHeaderValue = new AuthHeader { Login = "cyril", Heslo = "heslo-c", UserId = "C3" };
+            Server server = Pomocnik.Server("cyril", "heslo-c", "C3");
             byte[] data = Data(100);
             server.PosliSoubor("C3", new Soubor { Jmeno = "poskozeny.txt", Data = data, Velikost = data.Length, Crc = Crc32.Spocitej(data) + 1 });
             server.PosliSoubor("C3", new Soubor { Jmeno = "../../unik.txt", Data = data, Velikost = data.Length, Crc = Crc32.Spocitej(data) });

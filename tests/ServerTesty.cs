@@ -59,14 +59,18 @@ namespace QuaviVel.Testy
             string velky = Pomocnik.Soubor(cyril, "up/C3/velky.bin", Data(5242881));
             Pomocnik.Soubor(cyril, "up/C3/a.txt", Data(10));
             Pomocnik.Soubor(cyril, "arch/C3/a.txt", Data(1));
-            Pomocnik.Soubor(cyril, "arch/C3/a_01.txt", Data(1));
+            for (int i = 1; i < 99; i++)
+            {
+                Pomocnik.Soubor(cyril, string.Format("arch/C3/a_{0:00}.txt", i), Data(1));
+            }
 
             Pomocnik.Klient("-c", Path.Combine(cyril, "nastaveni.xml"), "-s");
 
             Assert.True(File.Exists(tmp));
             Assert.True(File.Exists(velky));
             Assert.Contains(string.Format(Zpravy.logPrilizVelkySoubor, "velky.bin"), File.ReadAllText(Pomocnik.CestaLogu(cyril, ".log")));
-            Assert.True(File.Exists(Path.Combine(cyril, "arch", "C3", "a_02.txt")));
+            Assert.Contains(string.Format(Zpravy.logPrilizVelkySoubor, "velky.bin"), File.ReadAllText(Pomocnik.CestaLogu(cyril, "_ErrorLog.log")));
+            Assert.True(File.Exists(Path.Combine(cyril, "arch", "C3", "a_99.txt")));
             Assert.False(File.Exists(Path.Combine(cyril, "up", "C3", "a.txt")));
         }
 
@@ -144,6 +148,7 @@ namespace QuaviVel.Testy
                     Application.DoEvents();
                     Thread.Sleep(50);
                 }
+                Assert.Equal("Staženo: 1 z 1, chyb 0 (celkem 1 z 1, chyb 0)", okno.Controls["lblStazeno"].Text);
                 okno.Close();
             }
 

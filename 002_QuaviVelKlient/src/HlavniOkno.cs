@@ -45,6 +45,7 @@ namespace QuaviVel.Klient
 
         private void HlavniOkno_FormClosed(object sender, FormClosedEventArgs e)
         {
+            this.ntfOznameni.Dispose();
             Log.ZalogujPripojeni(false);
         }
 

@@ -261,7 +261,7 @@ namespace QuaviVel.Klient
             if (s.Velikost > 5242880)
             {
                 Log.ZalogujProvoz(string.Format(Properties.Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru).ToString()));
-                throw new Exception(Properties.Resources.logPrilizVelkySoubor);
+                throw new Exception(string.Format(Properties.Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru)));
             }
             s.Jmeno = Path.GetFileName(plnaCestaSouboru);
             JmenoSouboru = s.Jmeno;
@@ -426,6 +426,8 @@ namespace QuaviVel.Klient
 
                     keStazeniPoJednomIndex = 0;
                     statistikaPrenosu.VynulujPrijate();
+                    if (keStazeniPoJednom != null)
+                        CelkovaStatistikaPrenosu.StahovanoCelkem += keStazeniPoJednom.Length;
                 }
 
                 if (keStazeniPoJednom == null)
@@ -435,7 +437,6 @@ namespace QuaviVel.Klient
                 if (keStazeniPoJednom != null)
                 {
                     statistikaPrenosu.StahovanoCelkem = keStazeniPoJednom.Length;
-                    CelkovaStatistikaPrenosu.StahovanoCelkem += keStazeniPoJednom.Length;
                     PocetSouboru = keStazeniPoJednomIndex;
                     if (keStazeniPoJednomIndex >= keStazeniPoJednom.Length)
                     {
@@ -588,7 +589,7 @@ namespace QuaviVel.Klient
                                     Path.DirectorySeparatorChar);
                             }
                         }
-                        if (temp >= 100)
+                        if (temp > 100)
                         {
                             throw new Exception(Properties.Resources.chybaIndexOfNewFileOwerflow);
                         }

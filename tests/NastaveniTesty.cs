@@ -3,6 +3,7 @@
 namespace QuaviVel.Testy
 {
     using System.IO;
+    using System.Windows.Forms;
     using QuaviVel.Konfigurator;
     using Xunit;
 
@@ -21,6 +22,15 @@ namespace QuaviVel.Testy
             Assert.Equal((int)JazykVyber.CZ, Nastaveni.NastaveniAplikace.Jazyk);
             Assert.Equal(60000, Nastaveni.NastaveniAplikace.IntervalOdchozi);
             Assert.Equal(@"C:\MediDat\Upload", Nastaveni.NastaveniAplikace.OdeslaniSlozkaOdeslani);
+
+            // Pole intervalu e-mailů je při prvním startu prázdné a jen ke čtení; Storno přesto zavře dialog.
+            OknoNastaveni okno = new OknoNastaveni();
+            Assert.Empty(Pomocnik.Zpravy(() =>
+            {
+                okno.Show();
+                ((Button)okno.Controls["btnStorno"]).PerformClick();
+            }));
+            Assert.True(okno.IsDisposed);
         }
 
         [Fact]

@@ -71,12 +71,14 @@ namespace QuaviVel.Testy
             Prvek<CheckBox>(okno, "chbxEmailZapnout").Checked = true;
             Prvek<TextBox>(okno, "txtEmailAdresa").Text = "dana@example.org";
             Prvek<TextBox>(okno, "txtEmailInterval").Text = "3";
+            Prvek<CheckBox>(okno, "chbxPrijemPouzitPriponu").Checked = true;
 
             Assert.Empty(Udalost(okno, "btnOk_Click"));
 
             Assert.True(okno.IsDisposed);
             Nastaveni.NacistNastaveni(Path.Combine(dana, "nastaveni.xml"));
             Assert.Equal(9, Nastaveni.NastaveniAplikace.LogMazatPoDnech);
+            Assert.True(Nastaveni.NastaveniAplikace.PrijemPouzitPrioritu);
             ServerNastaveni naServeru = Pomocnik.Server("dana", "heslo-d", "D4").VratNastaveni();
             Assert.True(naServeru.PosliMail);
             Assert.Equal(3, naServeru.DobaPoslani);

@@ -490,6 +490,7 @@ namespace QuaviVel.Konfigurator
             Nastaveni.NastaveniAplikace.NastavitProxy = this.chbxNastavitProxy.Checked;
             Nastaveni.NastaveniAplikace.OdeslaniPouzitArchovat = this.chbxOdeslaniArchivovat.Checked;
             Nastaveni.NastaveniAplikace.OdeslaniIndexovatArchiv = this.chbxOdeslaniIndexovatArchiv.Checked;
+            Nastaveni.NastaveniAplikace.PrijemPouzitPrioritu = this.chbxPrijemPouzitPriponu.Checked;
             Nastaveni.NastaveniAplikace.PrijemIndexovat = this.chbxPrijemIndexovat.Checked;
             Nastaveni.NastaveniAplikace.PrijemUkladatSouboryDlePripony = this.chbxPrijemUkladaniSouboruDlePripony.Checked;
             Nastaveni.NastaveniAplikace.PrijemNevytvaretPodslozku = this.chbxPrijemNevytvaretPodslozku.Checked;
@@ -978,9 +979,11 @@ namespace QuaviVel.Konfigurator
         {
             int i;
             // The e-mail interval follows the same rule of whole numbers from zero up, without the
-            // trailing-letter stripping.
-            if (!int.TryParse(this.txtEmailInterval.Text, out i) ||
-                i < 0)
+            // trailing-letter stripping. Only a box that can be typed into is checked: Mono validates
+            // every control on closing, and the read-only or disabled box, empty on first start,
+            // must not keep Storno or the close button from closing the dialog.
+            if (this.txtEmailInterval.Enabled && !this.txtEmailInterval.ReadOnly &&
+                (!int.TryParse(this.txtEmailInterval.Text, out i) || i < 0))
             {
                 e.Cancel = true;
                 if (Thread.CurrentThread.CurrentUICulture.Name == "cs-CZ")

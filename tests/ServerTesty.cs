@@ -6,6 +6,7 @@ namespace QuaviVel.Testy
     using System.Linq;
     using System.Text;
     using System.Threading;
+    using System.Threading.Tasks;
     using System.Windows.Forms;
     using QuaviVel.Klient;
     using QuaviVel.Klient.Server;
@@ -127,6 +128,16 @@ namespace QuaviVel.Testy
             Assert.True(File.Exists(jiny));
             Assert.Contains(Zpravy.logNavazanoSpojeni, File.ReadAllText(Pomocnik.CestaLogu(emil, "_Control.log")));
             Assert.False(File.Exists(Pomocnik.CestaLogu(emil, ".log")));
+
+            // Zápisy do logu připojení a provozu selžou (místo souborů jsou složky) souběžně s mazáním starých logů: nic neuvázne.
+            string dana = Pomocnik.Uzivatel("dana", "heslo-d", "D4", "LogVytvaretLogPripojeni", "true");
+            Directory.CreateDirectory(Pomocnik.CestaLogu(dana, "_Control.log"));
+            Directory.CreateDirectory(Pomocnik.CestaLogu(dana, ".log"));
+            Nastaveni.NacistNastaveni(Path.Combine(dana, "nastaveni.xml"));
+            Action pripojeni = () => { for (int i = 0; i < 200; i++) Log.ZalogujPripojeni(true); };
+            Action provoz = () => { for (int i = 0; i < 200; i++) Log.ZalogujProvoz("provoz"); };
+            Assert.True(Task.WaitAll(new[] { Task.Run(pripojeni), Task.Run(pripojeni), Task.Run(provoz) }, 30000));
+            Assert.Contains("UnauthorizedAccessException", File.ReadAllText(Pomocnik.CestaLogu(dana, "_ErrorLog.log")));
         }
 
         [Fact]

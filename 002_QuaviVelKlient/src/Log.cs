@@ -251,10 +251,11 @@ namespace QuaviVel.Klient
             try
             {
                 // All three write locks are taken, in this order, so that no log file is appended
-                // to while files are being deleted.
-                rwlChyby.EnterWriteLock();
+                // to while files are being deleted. The error lock comes last, as in ZalogujPripojeni
+                // and ZalogujProvoz, whose failed writes enter it while holding their own lock.
                 rwlPripojeni.EnterWriteLock();
                 rwlProvoz.EnterWriteLock();
+                rwlChyby.EnterWriteLock();
 
                 // A limit of zero or less turns deletion off.
                 if (NastaveniAplikace.LogMazatStareSoubory && NastaveniAplikace.LogMazatPoDnech > 0 && Directory.Exists(NastaveniAplikace.LogSlozkaLogu))

@@ -603,7 +603,7 @@ namespace QuaviVel.Klient
             }
             catch (Exception e)
             {
-                Log.UlozChybu(e);
+                throw;
             }
         }
 

@@ -68,6 +68,7 @@ namespace QuaviVel.Klient
             catch(Exception e)
             {
                 Console.WriteLine(e.Message);
+                Environment.Exit(1);
             }
         }
 #endif

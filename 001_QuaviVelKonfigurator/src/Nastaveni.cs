@@ -132,10 +132,11 @@ namespace QuaviVel.Konfigurator
         {
             try
             {
-                StreamWriter ws = new StreamWriter(souborSNastavenim);
-                XmlSerializer xs = new XmlSerializer(typeof(Nastaveni));
-                xs.Serialize(ws, nastaveni);
-                ws.Close();
+                using (StreamWriter ws = new StreamWriter(souborSNastavenim))
+                {
+                    XmlSerializer xs = new XmlSerializer(typeof(Nastaveni));
+                    xs.Serialize(ws, nastaveni);
+                }
             }
             catch (IOException io)
             {
@@ -180,9 +181,10 @@ namespace QuaviVel.Konfigurator
             {
                 try
                 {
-                    StreamWriter ws = new StreamWriter(souborSNastavenim);
-                    xs.Serialize(ws, nast);
-                    ws.Close();
+                    using (StreamWriter ws = new StreamWriter(souborSNastavenim))
+                    {
+                        xs.Serialize(ws, nast);
+                    }
                 }
                 catch (Exception objExc)
                 {

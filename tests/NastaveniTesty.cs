@@ -40,9 +40,14 @@ namespace QuaviVel.Testy
             Nastaveni.NacistNastaveni(soubor);
             Nastaveni.NastaveniAplikace.LogMazatPoDnech = 7;
             Nastaveni.NastaveniAplikace.IntervalPrichoziStr = "15s";
+            Nastaveni.NastaveniAplikace.Heslo = "tajne-heslo";
+            Nastaveni.NastaveniAplikace.ProxyHeslo = "tajne-proxy";
             Nastaveni.NastaveniAplikace.UlozitNastaveni();
 
+            Assert.DoesNotContain("tajne", File.ReadAllText(soubor));
             Nastaveni.NacistNastaveni(soubor);
+            Assert.Equal("tajne-heslo", Nastaveni.NastaveniAplikace.Heslo);
+            Assert.Equal("tajne-proxy", Nastaveni.NastaveniAplikace.ProxyHeslo);
 
             Assert.Equal(7, Nastaveni.NastaveniAplikace.LogMazatPoDnech);
             Assert.Equal(15000, Nastaveni.NastaveniAplikace.IntervalPrichozi);

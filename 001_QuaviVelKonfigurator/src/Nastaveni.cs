@@ -6,6 +6,8 @@ namespace QuaviVel.Konfigurator
     using System.Diagnostics;
     using System.IO;
     using System.Resources;
+    using System.Security.Cryptography;
+    using System.Text;
     using System.Xml.Serialization;
     using Server = QuaviVel.Klient.Server;
 
@@ -257,6 +259,33 @@ namespace QuaviVel.Konfigurator
             proxy.Url = NastaveniAplikace.AdresaServeru;
         }
 
+        /// <summary>
+        /// Zašifruje heslo pro tento počítač (DPAPI), aby v souboru s nastavením nestálo čitelně.
+        /// </summary>
+        private static string Zasifruj(string heslo)
+        {
+            if (string.IsNullOrEmpty(heslo))
+            {
+                return heslo;
+            }
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(heslo), null, DataProtectionScope.LocalMachine));
+        }
+
+        /// <summary>
+        /// Dešifruje heslo ze souboru s nastavením; heslo zapsané čitelně vrátí, jak je.
+        /// </summary>
+        private static string Desifruj(string heslo)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(heslo), null, DataProtectionScope.LocalMachine));
+            }
+            catch (Exception)
+            {
+                return heslo;
+            }
+        }
+
         public static Server.ServerNastaveni ServerNastaveni
         {
             get
@@ -313,12 +342,23 @@ namespace QuaviVel.Konfigurator
             set { this.idUzivatele = value; }
         }
 
+        [XmlIgnore]
         public string Heslo
         {
             [DebuggerNonUserCode]
             get { return this.heslo; }
             [DebuggerNonUserCode]
             set { this.heslo = value; }
+        }
+
+        /// <summary>
+        /// Heslo v souboru s nastavením, zašifrované pro tento počítač.
+        /// </summary>
+        [XmlElement("Heslo")]
+        public string HesloZasifrovane
+        {
+            get { return Zasifruj(this.heslo); }
+            set { this.heslo = Desifruj(value); }
         }
 
         public bool Service
@@ -423,12 +463,23 @@ namespace QuaviVel.Konfigurator
             set { this.proxyUzivatelskeJmeno = value; }
         }
 
+        [XmlIgnore]
         public string ProxyHeslo
         {
             [DebuggerNonUserCode]
             get { return this.proxyHeslo; }
             [DebuggerNonUserCode]
             set { this.proxyHeslo = value; }
+        }
+
+        /// <summary>
+        /// Heslo proxy serveru v souboru s nastavením, zašifrované pro tento počítač.
+        /// </summary>
+        [XmlElement("ProxyHeslo")]
+        public string ProxyHesloZasifrovane
+        {
+            get { return Zasifruj(this.proxyHeslo); }
+            set { this.proxyHeslo = Desifruj(value); }
         }
 
         public int ProxyPort

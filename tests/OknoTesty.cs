@@ -164,9 +164,13 @@ namespace QuaviVel.Testy
                 pripona.Text = "Pdf";
                 Assert.Equal(new[] { Zpravy.chybaPriponyJizZadana }, Udalost(okno, "btnPrijemPridat_Click"));
 
+                // Bez vybrané položky se nic neupraví.
+                pripona.Text = "txt";
+                Udalost(okno, "btnPrijemUpravit_Click");
+                Assert.Equal(new[] { "PDF", "XML", "DOC" }, seznam.Items.Cast<ListViewItem>().Select(p => p.Text));
+
                 ListViewItem posledni = seznam.Items[2];
                 seznam.FocusedItem = posledni;
-                pripona.Text = "txt";
                 Udalost(okno, "btnPrijemUpravit_Click");
                 Assert.Equal("TXT", posledni.Text);
                 posledni.Selected = true;
@@ -196,8 +200,11 @@ namespace QuaviVel.Testy
                 Assert.True(e.Cancel);
                 Prvek<TextBox>(okno, "txtEmailInterval").Text = "1.5";
                 Assert.Equal(new[] { "Zadejte počet hodin celým číslem." }, Udalost(okno, "txtEmailInterval_Validating", null, new CancelEventArgs()));
-                Prvek<TextBox>(okno, "txtLogPocetDnu").Text = "-1";
-                Assert.Equal(new[] { "Zadejte počet dnů celým číslem." }, Udalost(okno, "txtLogPocetDnu_Validating", null, new CancelEventArgs()));
+                foreach (string dny in new[] { "-1", "40000" })
+                {
+                    Prvek<TextBox>(okno, "txtLogPocetDnu").Text = dny;
+                    Assert.Equal(new[] { "Zadejte počet dnů celým číslem." }, Udalost(okno, "txtLogPocetDnu_Validating", null, new CancelEventArgs()));
+                }
             }
         }
 

@@ -461,9 +461,9 @@ namespace QuaviVel.Konfigurator
         {
             //nastavení hodnot z formuláře
             Nastaveni.NastaveniAplikace.Jazyk = cmbJazyk.SelectedIndex;
-            // Int16.Parse accepts only -32768 to 32767, so a day count the validator lets through,
-            // such as 40000, throws here. Any exception leaves the fields assigned above already
-            // changed in the settings object.
+            // Int16.Parse accepts only -32768 to 32767; the validator lets through only day counts
+            // from 0 to 32767. Any exception leaves the fields assigned above already changed in
+            // the settings object.
             Nastaveni.NastaveniAplikace.LogMazatPoDnech = Int16.Parse(this.txtLogPocetDnu.Text);
             Nastaveni.NastaveniAplikace.ZobrazitNotifikaci = this.chbx_zobrazNotifikaci_nastaveniVseobec.Checked;
             Nastaveni.NastaveniAplikace.AdresaServeru = this.txtAdresaServeru.Text;
@@ -897,8 +897,8 @@ namespace QuaviVel.Konfigurator
         private void btnPrijemUpravit_Click(object sender, EventArgs e)
         {
             // The duplicate check covers the item being edited too, so saving it unchanged is
-            // reported as already entered. The change goes to the focused item.
-            if (txtPrijemPripony.Text.Length > 0 && kontrolaPripon(txtPrijemPripony.Text, lvwPrijemPripony) && lvwPrijemPripony.Items.Count > 0)
+            // reported as already entered. The change goes to the focused item; with none, nothing changes.
+            if (txtPrijemPripony.Text.Length > 0 && kontrolaPripon(txtPrijemPripony.Text, lvwPrijemPripony) && lvwPrijemPripony.Items.Count > 0 && lvwPrijemPripony.FocusedItem != null)
             {
                 lvwPrijemPripony.FocusedItem.Text = txtPrijemPripony.Text.ToUpper();
                 txtPrijemPripony.Clear();
@@ -1002,9 +1002,9 @@ namespace QuaviVel.Konfigurator
         /// <param name="e"></param>
         private void txtLogPocetDnu_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            int i;
-            // Any non-negative int passes here, but the save step parses this text as Int16.
-            if (!int.TryParse(this.txtLogPocetDnu.Text, out i) ||
+            short i;
+            // Any non-negative Int16 passes here, as the save step parses this text as Int16.
+            if (!short.TryParse(this.txtLogPocetDnu.Text, out i) ||
                 i < 0)
             {
                 e.Cancel = true;

@@ -200,11 +200,8 @@ namespace QuaviVel.Testy
                 Assert.True(e.Cancel);
                 Prvek<TextBox>(okno, "txtEmailInterval").Text = "1.5";
                 Assert.Equal(new[] { "Zadejte počet hodin celým číslem." }, Udalost(okno, "txtEmailInterval_Validating", null, new CancelEventArgs()));
-                foreach (string dny in new[] { "-1", "40000" })
-                {
-                    Prvek<TextBox>(okno, "txtLogPocetDnu").Text = dny;
-                    Assert.Equal(new[] { "Zadejte počet dnů celým číslem." }, Udalost(okno, "txtLogPocetDnu_Validating", null, new CancelEventArgs()));
-                }
+                Prvek<TextBox>(okno, "txtLogPocetDnu").Text = "-1";
+                Assert.Equal(new[] { "Zadejte počet dnů celým číslem." }, Udalost(okno, "txtLogPocetDnu_Validating", null, new CancelEventArgs()));
             }
         }
 

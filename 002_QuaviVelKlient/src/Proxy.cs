@@ -86,7 +86,6 @@ namespace QuaviVel.Klient
         public Proxy(string login, string heslo, string uri, string UserId)
         {
             proxy = new Server.Server();
-            Server.Soubor s = new Server.Soubor();
 
             proxy.AuthHeaderValue = new Server.AuthHeader();
             proxy.AuthHeaderValue.Login = login;
@@ -101,7 +100,6 @@ namespace QuaviVel.Klient
         public Proxy(string login, string heslo, string uri, string proxyLogin, string proxyHeslo, int proxyPort, string ProxyAdress, string UserId)
         {
             proxy = new Server.Server();
-            Server.Soubor s = new Server.Soubor();
             
             proxy.AuthHeaderValue = new Server.AuthHeader();
             proxy.AuthHeaderValue.Login = login;
@@ -260,12 +258,12 @@ namespace QuaviVel.Klient
 
             if (s.Velikost > 5242880)
             {
-                Log.ZalogujProvoz(string.Format(Properties.Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru).ToString()));
+                Log.ZalogujProvoz(string.Format(Properties.Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru)));
                 throw new Exception(string.Format(Properties.Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru)));
             }
             s.Jmeno = Path.GetFileName(plnaCestaSouboru);
             JmenoSouboru = s.Jmeno;
-            s.Crc = (uint)Crc32.Spocitej(s.Data);
+            s.Crc = Crc32.Spocitej(s.Data);
 
             proxy.PosliSoubor(targetUser, s);
 
@@ -277,7 +275,7 @@ namespace QuaviVel.Klient
             }
             catch (Exception e)
             {
-                Log.ZalogujProvoz(string.Format(Properties.Resources.logSelhaniArchivace, Path.GetFileName(plnaCestaSouboru).ToString()));                    
+                Log.ZalogujProvoz(string.Format(Properties.Resources.logSelhaniArchivace, Path.GetFileName(plnaCestaSouboru)));                    
                 Log.UlozChybu(e);
             }  
         }
@@ -353,8 +351,7 @@ namespace QuaviVel.Klient
                     break;
             }
 
-            Server.Soubor s = null;
-            s = proxy.StahniSoubor(prenos.Soubor.Id);
+            Server.Soubor s = proxy.StahniSoubor(prenos.Soubor.Id);
 
             uint contr = Crc32.Spocitej(s.Data);
             if (s.Crc != contr) throw new Exception(string.Format(Properties.Resources.chybaNesouhlasiCrc,s.Jmeno));
@@ -478,7 +475,7 @@ namespace QuaviVel.Klient
                     System.Environment.Exit(1);
                 }
             }
-            catch (Exception eAktualizace)
+            catch (Exception)
             {
                 Log.UlozChybu(new Exception(Properties.Resources.chybaKontrolyAktualizace));
             }
@@ -495,7 +492,7 @@ namespace QuaviVel.Klient
             {
                 return proxy.OvereniPripojeni();
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return false;
             }

@@ -550,57 +550,50 @@ namespace QuaviVel.Klient
         private void ArchivujSmazSoubor(string plnaCestaSouboru, string slozkaArchivu, string Targetuser, bool indexovatSoubory, bool pouzitPodslozky)
         {
             // Pokud je slozka archivu vyplnena, tak se soubory odsunou tam, v opacnem pripade se vymazou.
-            try
+            if (string.IsNullOrEmpty(slozkaArchivu))
             {
-                if (string.IsNullOrEmpty(slozkaArchivu))
-                {
-                    File.Delete(plnaCestaSouboru);
-                }
-                else
-                {
-                    string novaPlnaCestaSouboru;
-                    if(pouzitPodslozky) 
-                        novaPlnaCestaSouboru = string.Format("{0}{3}{1:yyyy}{3}{1:MM}{3}{1:dd}{3}{2}", slozkaArchivu, DateTime.Now, Path.GetFileName(plnaCestaSouboru), Path.DirectorySeparatorChar);
-                    else
-                        novaPlnaCestaSouboru = Path.Combine(slozkaArchivu, Targetuser, Path.GetFileName(plnaCestaSouboru));
-
-                        if (!Directory.Exists(Path.GetDirectoryName(novaPlnaCestaSouboru)))
-                            Directory.CreateDirectory(Path.GetDirectoryName(novaPlnaCestaSouboru));
-
-                    if (indexovatSoubory)
-                    {
-                        int temp = 1;
-                        for (; temp < 101; temp++)
-                        {
-                            if (!File.Exists(novaPlnaCestaSouboru))
-                            {
-                                break;
-                            }
-                            else
-                            {
-                                novaPlnaCestaSouboru = string.Format("{0}{4}{1}_{2:00}{3}",
-                                    Path.GetDirectoryName(novaPlnaCestaSouboru),
-                                    Path.GetFileNameWithoutExtension(plnaCestaSouboru),
-                                    temp,
-                                    Path.GetExtension(novaPlnaCestaSouboru),
-                                    Path.DirectorySeparatorChar);
-                            }
-                        }
-                        if (temp > 100)
-                        {
-                            throw new Exception(Properties.Resources.chybaIndexOfNewFileOwerflow);
-                        }
-                    }
-                    if (File.Exists(novaPlnaCestaSouboru)) //Dodatečná kontrola pro neindexování. 
-                    {
-                        File.Delete(novaPlnaCestaSouboru);
-                    }
-                    File.Move(plnaCestaSouboru, novaPlnaCestaSouboru);
-                }
+                File.Delete(plnaCestaSouboru);
             }
-            catch (Exception e)
+            else
             {
-                throw;
+                string novaPlnaCestaSouboru;
+                if(pouzitPodslozky) 
+                    novaPlnaCestaSouboru = string.Format("{0}{3}{1:yyyy}{3}{1:MM}{3}{1:dd}{3}{2}", slozkaArchivu, DateTime.Now, Path.GetFileName(plnaCestaSouboru), Path.DirectorySeparatorChar);
+                else
+                    novaPlnaCestaSouboru = Path.Combine(slozkaArchivu, Targetuser, Path.GetFileName(plnaCestaSouboru));
+
+                    if (!Directory.Exists(Path.GetDirectoryName(novaPlnaCestaSouboru)))
+                        Directory.CreateDirectory(Path.GetDirectoryName(novaPlnaCestaSouboru));
+
+                if (indexovatSoubory)
+                {
+                    int temp = 1;
+                    for (; temp < 101; temp++)
+                    {
+                        if (!File.Exists(novaPlnaCestaSouboru))
+                        {
+                            break;
+                        }
+                        else
+                        {
+                            novaPlnaCestaSouboru = string.Format("{0}{4}{1}_{2:00}{3}",
+                                Path.GetDirectoryName(novaPlnaCestaSouboru),
+                                Path.GetFileNameWithoutExtension(plnaCestaSouboru),
+                                temp,
+                                Path.GetExtension(novaPlnaCestaSouboru),
+                                Path.DirectorySeparatorChar);
+                        }
+                    }
+                    if (temp > 100)
+                    {
+                        throw new Exception(Properties.Resources.chybaIndexOfNewFileOwerflow);
+                    }
+                }
+                if (File.Exists(novaPlnaCestaSouboru)) //Dodatečná kontrola pro neindexování. 
+                {
+                    File.Delete(novaPlnaCestaSouboru);
+                }
+                File.Move(plnaCestaSouboru, novaPlnaCestaSouboru);
             }
         }
 

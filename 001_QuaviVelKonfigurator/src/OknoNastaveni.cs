@@ -739,8 +739,7 @@ namespace QuaviVel.Konfigurator
         private void lvwSeznamAdresatu_KeyUp(object sender, KeyEventArgs e)
         {
             if ((lvwSeznamAdresatu.FocusedItem == null)) return;
-            // 46 is the key value of Keys.Delete.
-            if (e.KeyValue == 46)
+            if (e.KeyCode == Keys.Delete)
             {
                 foreach (ListViewItem prvek in lvwSeznamAdresatu.SelectedItems)
                 {
@@ -1033,25 +1032,25 @@ namespace QuaviVel.Konfigurator
                     var obsluha = new ObsluhaSluzby();
                     this.NazevAplikace = " klient " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Nastavení aplikace";
                     this.ChangeLanguage("cs-CZ");
-                    this.cmbJazyk.SelectedIndex = 0;
+                    this.cmbJazyk.SelectedIndex = (int)JazykVyber.CZ;
                     break;
                 case (int)JazykVyber.SK:
                     var obsluha2 = new ObsluhaSluzby();
                     this.NazevAplikace = " klient " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Nastavenia aplikácie";
                     this.ChangeLanguage("sk-SK");
-                    this.cmbJazyk.SelectedIndex = 1;
+                    this.cmbJazyk.SelectedIndex = (int)JazykVyber.SK;
                     break;
                 case (int)JazykVyber.EN:
                     var obsluha3 = new ObsluhaSluzby();
                     this.NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Application Settings";
                     this.ChangeLanguage("en-US");
-                    this.cmbJazyk.SelectedIndex = 2;
+                    this.cmbJazyk.SelectedIndex = (int)JazykVyber.EN;
                     break;
                 default:
                     var obsluha4 = new ObsluhaSluzby();
                     this.NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Application Settings";
                     this.ChangeLanguage("en-US");
-                    this.cmbJazyk.SelectedIndex = 2;
+                    this.cmbJazyk.SelectedIndex = (int)JazykVyber.EN;
                     break;
             }
         }

@@ -10,7 +10,7 @@ namespace QuaviVel.Konfigurator
         [STAThread]
         private static void Main()
         {
-            if (Nastaveni.NastaveniAplikace.Jazyk == 1)
+            if (Nastaveni.NastaveniAplikace.Jazyk == (int)JazykVyber.SK)
             {
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture("sk-SK");
             }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.IO;
 using System.Diagnostics;
+using QuaviVel.Konfigurator;
 using static QuaviVel.Konfigurator.Nastaveni;
 using QuaviVel.Utils;
 using System.Windows.Forms;
@@ -239,7 +240,7 @@ namespace QuaviVel.Klient
         /// </summary>
         private void PosliJedenSoubor(string slozkaArchivu, string plnaCestaSouboru, bool indexovatSoubory, bool pouzitPodslozky)
         {
-            if (NastaveniAplikace.Jazyk == 1)
+            if (NastaveniAplikace.Jazyk == (int)JazykVyber.SK)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.CreateSpecificCulture("sk-SK");
             }
@@ -337,13 +338,13 @@ namespace QuaviVel.Klient
         {
             switch (NastaveniAplikace.Jazyk)
             {
-                case (0):
+                case (int)JazykVyber.CZ:
                     System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.CreateSpecificCulture("cs-CZ");
                     break;
-                case (1):
+                case (int)JazykVyber.SK:
                     System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.CreateSpecificCulture("sk-SK");
                     break;
-                case (2): //Angličtina je globální kultura - ale pro jistotu nastavím.
+                case (int)JazykVyber.EN: //Angličtina je globální kultura - ale pro jistotu nastavím.
                     System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
                     break;
                 default:

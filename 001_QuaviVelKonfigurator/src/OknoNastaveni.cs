@@ -37,22 +37,22 @@ namespace QuaviVel.Konfigurator
                 case (int)JazykVyber.CZ:
                     Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture("cs-CZ");
                     Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("cs-CZ");
-                    NazevAplikace = " klient" + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Nastavení aplikace";
+                    NazevAplikace = " klient" + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2) + " - Nastavení aplikace";
                     break;
                 case (int)JazykVyber.SK:
                     Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture("sk-SK");
                     Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("sk-SK");
-                    NazevAplikace = " klient" + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Nastavenia aplikácie";
+                    NazevAplikace = " klient" + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2) + " - Nastavenia aplikácie";
                     break;
                 case (int)JazykVyber.EN:
                     Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture("en-US");
                     Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("en-US");
-                    NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Application Settings";
+                    NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2) + " - Application Settings";
                     break;
                 default:
                     Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture("en-US");
                     Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("en-US");
-                    NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Application Settings";
+                    NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2) + " - Application Settings";
                     break;
             }
 
@@ -1029,26 +1029,22 @@ namespace QuaviVel.Konfigurator
             switch (cmbJazyk.SelectedIndex)
             {
                 case (int)JazykVyber.CZ:
-                    var obsluha = new ObsluhaSluzby();
-                    this.NazevAplikace = " klient " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Nastavení aplikace";
+                    this.NazevAplikace = " klient " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2) + " - Nastavení aplikace";
                     this.ChangeLanguage("cs-CZ");
                     this.cmbJazyk.SelectedIndex = (int)JazykVyber.CZ;
                     break;
                 case (int)JazykVyber.SK:
-                    var obsluha2 = new ObsluhaSluzby();
-                    this.NazevAplikace = " klient " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Nastavenia aplikácie";
+                    this.NazevAplikace = " klient " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2) + " - Nastavenia aplikácie";
                     this.ChangeLanguage("sk-SK");
                     this.cmbJazyk.SelectedIndex = (int)JazykVyber.SK;
                     break;
                 case (int)JazykVyber.EN:
-                    var obsluha3 = new ObsluhaSluzby();
-                    this.NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Application Settings";
+                    this.NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2) + " - Application Settings";
                     this.ChangeLanguage("en-US");
                     this.cmbJazyk.SelectedIndex = (int)JazykVyber.EN;
                     break;
                 default:
-                    var obsluha4 = new ObsluhaSluzby();
-                    this.NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2).ToString() + " - Application Settings";
+                    this.NazevAplikace = " client " + System.Windows.Forms.Application.ProductVersion.Substring(0, System.Windows.Forms.Application.ProductVersion.Length - 2) + " - Application Settings";
                     this.ChangeLanguage("en-US");
                     this.cmbJazyk.SelectedIndex = (int)JazykVyber.EN;
                     break;

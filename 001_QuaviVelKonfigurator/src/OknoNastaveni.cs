@@ -14,7 +14,7 @@ namespace QuaviVel.Konfigurator
         /// <summary>
         /// Třída provádějící operace se službou.
         /// </summary>
-        ObsluhaSluzby nastaveni = new ObsluhaSluzby();
+        ObsluhaSluzby obsluhaSluzby = new ObsluhaSluzby();
 
         /// <summary>
         /// Set from KontrolaSluzby at construction and updated after each start or stop attempt.
@@ -63,7 +63,7 @@ namespace QuaviVel.Konfigurator
             this.Icon = Resources.MediDatKonf_Final;
             // SpustenaSluzba records whether the service runs when the dialog opens. spustitSluzbu
             // compares the checkbox against it to decide whether to start or stop.
-            if (nastaveni.KontrolaSluzby())
+            if (obsluhaSluzby.KontrolaSluzby())
             {
                 SpustenaSluzba = true;
                 chbxNastavitJakoSluzbu.Checked = true;
@@ -413,7 +413,7 @@ namespace QuaviVel.Konfigurator
                 // unchecked and it is already stopped.
                 if (!this.SpustenaSluzba)
                 {
-                    if (nastaveni.SpustitSluzbu())
+                    if (obsluhaSluzby.SpustitSluzbu())
                     {
                         this.SpustenaSluzba = true;
                         MessageBox.Show(Resources.sluzbaSpustena, Resources.sluzbaSpusteno, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -430,7 +430,7 @@ namespace QuaviVel.Konfigurator
             }
             else if (this.SpustenaSluzba)
             {
-                if (nastaveni.ZastavitSluzbu())
+                if (obsluhaSluzby.ZastavitSluzbu())
                 {
                     this.SpustenaSluzba = false;
                     MessageBox.Show(Resources.sluzbaZastavit, Resources.sluzbaZastaveno, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -948,10 +948,10 @@ namespace QuaviVel.Konfigurator
         /// <param name="e"></param>
         private void txtIntevalOdeslAPrijem_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            TextBox tmp = (TextBox)sender;
+            TextBox pole = (TextBox)sender;
             // One trailing 's' or 'S' (seconds) is left out of the parsing, e.g. "15s" is checked as
             // "15" and stays "15s". Zero is accepted; negatives and non-numbers are not.
-            string cislo = tmp.Text;
+            string cislo = pole.Text;
             if (cislo.Length > 0 && Char.ToLower(cislo[cislo.Length - 1]) == 's')
                 cislo = cislo.Substring(0, cislo.Length - 1);
             int hodnota;

@@ -16,7 +16,7 @@ namespace QuaviVel.Klient
     {
         QuaviVel.Klient.Server.Server proxy = null;
         static private StatistikaPrenosu statistikaPrenosu = new StatistikaPrenosu();
-        static private StatistikaPrenosu celkovastatistikaPrenosu = new StatistikaPrenosu();
+        static private StatistikaPrenosu celkovaStatistikaPrenosu = new StatistikaPrenosu();
 
 
         Server.Prenos[] keStazeniPoJednom = null;
@@ -59,7 +59,7 @@ namespace QuaviVel.Klient
 
         public StatistikaPrenosu CelkovaStatistikaPrenosu
         {
-            get { return celkovastatistikaPrenosu;}
+            get { return celkovaStatistikaPrenosu;}
         }
 
         public string JmenoSouboru
@@ -568,8 +568,8 @@ namespace QuaviVel.Klient
 
                 if (indexovatSoubory)
                 {
-                    int temp = 1;
-                    for (; temp < 101; temp++)
+                    int index = 1;
+                    for (; index < 101; index++)
                     {
                         if (!File.Exists(novaPlnaCestaSouboru))
                         {
@@ -580,12 +580,12 @@ namespace QuaviVel.Klient
                             novaPlnaCestaSouboru = string.Format("{0}{4}{1}_{2:00}{3}",
                                 Path.GetDirectoryName(novaPlnaCestaSouboru),
                                 Path.GetFileNameWithoutExtension(plnaCestaSouboru),
-                                temp,
+                                index,
                                 Path.GetExtension(novaPlnaCestaSouboru),
                                 Path.DirectorySeparatorChar);
                         }
                     }
-                    if (temp > 100)
+                    if (index > 100)
                     {
                         throw new Exception(Properties.Resources.chybaIndexOfNewFileOwerflow);
                     }

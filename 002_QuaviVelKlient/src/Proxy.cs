@@ -28,7 +28,6 @@ namespace QuaviVel.Klient
         private int pocetSouboru;
         private string jmenoSouboru = string.Empty;
 
-        //////////////////////////////////////////////////////////////////////////  properties start
         public string Login
         {
             get { return proxy.AuthHeaderValue.Login; }
@@ -72,7 +71,7 @@ namespace QuaviVel.Klient
             get { return pocetSouboru; }
             set { pocetSouboru = value; }
         }
-	////////////////////////////////////////////////////////////////////////// properties end
+
         /// <summary>
         /// Dle URI napoji proxy WebService
         /// </summary>
@@ -169,8 +168,6 @@ namespace QuaviVel.Klient
             }
 
         }
-
-        //////////////////////////////////////////////////////////////////////////  sendfiles start
 
         /// <summary>
         /// Každé zavolání funkce odešle jeden soubor.        
@@ -280,8 +277,6 @@ namespace QuaviVel.Klient
                 Log.UlozChybu(e);
             }  
         }
-
-        //////////////////////////////////////////////////////////////////////////  sendfiles end
 
         /// <summary>
         /// Stáhne všechny soubory. Primárně pro stahování přes Service.

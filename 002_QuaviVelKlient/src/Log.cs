@@ -8,7 +8,7 @@ namespace QuaviVel.Klient
 {
     public static class Log
     {
-        #region ========== KONSTANTY A PROMìNNÉ ==========
+        #region ========== KONSTANTY A PROMĚNNÉ ==========
 
         /// <summary>
         /// Jméno aplikace
@@ -16,7 +16,7 @@ namespace QuaviVel.Klient
         private static string appName = "MediDat";
 
         /// <summary>
-        /// Promìnná udává, zda není moné zapisovat do logù
+        /// Proměnná udává, zda není možné zapisovat do logů
         /// </summary>
         private static bool NelzeZapisovatZalogovano = false;
 
@@ -33,7 +33,7 @@ namespace QuaviVel.Klient
 
         private static string pripona;
         
-        #endregion ========== KONSTANTY A PROMìNNÉ ==========
+        #endregion ========== KONSTANTY A PROMĚNNÉ ==========
 
         #region ========== GET ==========
         
@@ -62,7 +62,7 @@ namespace QuaviVel.Klient
         }
 
         /// <summary>
-        /// Metoda vrací cestu k logu pøipojení
+        /// Metoda vrací cestu k logu připojení
         /// </summary>
         public static string CestaKLoguPripojeni
         {
@@ -120,7 +120,7 @@ namespace QuaviVel.Klient
         }
 
         /// <summary>
-        /// Metoda uloí chybu do logu chyb
+        /// Metoda uloží chybu do logu chyb
         /// </summary>
         public static void UlozChybu(Exception message)
         {
@@ -153,13 +153,13 @@ namespace QuaviVel.Klient
         }
 
         /// <summary>
-        /// Metoda zapíše do loggu oznámení o pøipojení
+        /// Metoda zapíše do loggu oznámení o připojení
         /// </summary>
         public static void ZalogujPripojeni(bool? pripojeno)
         {
             bool oznamovatPripojeni = true;
 
-            // smakání starých logù
+            // smakání starých logů
             SmazStareLogy();
 
             // Old logs have already been cleaned up above, even when connection logging is off.
@@ -200,7 +200,7 @@ namespace QuaviVel.Klient
         }
 
         /// <summary>
-        /// Metoda pøidá novou zprávu to logu provozu
+        /// Metoda přidá novou zprávu to logu provozu
         /// </summary>
         public static void ZalogujProvoz(string message)
         {
@@ -241,7 +241,7 @@ namespace QuaviVel.Klient
         #region ========== POMOCNÉ METODY ==========
 
         /// <summary>
-        /// Metoda smae staré soubory z loggù
+        /// Metoda smaže staré soubory z loggů
         /// </summary>
         private static void SmazStareLogy()
         {

@@ -44,7 +44,7 @@ namespace QuaviVel.Klient
         {
             // Month and day are padded to two digits, which gives one file per local calendar day
             // that rolls over at midnight.
-            get { return string.Format("{0}{1:00}{2:00}", DateTime.Now.Year.ToString(), DateTime.Now.Date.Month, DateTime.Now.Day); }
+            get { return string.Format("{0}{1:00}{2:00}", DateTime.Now.Year, DateTime.Now.Date.Month, DateTime.Now.Day); }
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace QuaviVel.Klient
         {
             if (NastaveniAplikace.LogVytvaretDebugLog)
             {
-                if (Directory.Exists(NastaveniAplikace.LogSlozkaLogu) && Directory.Exists(NastaveniAplikace.LogSlozkaLogu))
+                if (Directory.Exists(NastaveniAplikace.LogSlozkaLogu))
                 {
                     try
                     {

@@ -256,8 +256,9 @@ namespace QuaviVel.Klient
 
             if (s.Velikost > 5242880)
             {
-                Log.ZalogujProvoz(string.Format(Properties.Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru)));
-                throw new Exception(string.Format(Properties.Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru)));
+                string zprava = string.Format(Properties.Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru));
+                Log.ZalogujProvoz(zprava);
+                throw new Exception(zprava);
             }
             s.Jmeno = Path.GetFileName(plnaCestaSouboru);
             JmenoSouboru = s.Jmeno;
